@@ -613,6 +613,7 @@ namespace wifiSetup
             this.buttonItem1.ItemAlignment = DevComponents.DotNetBar.eItemAlignment.Far;
             this.buttonItem1.Name = "buttonItem1";
             this.buttonItem1.SubItemsExpandWidth = 14;
+            this.buttonItem1.Click += new System.EventHandler(this.buttonItem1_Click);
             resources.ApplyResources(this.buttonItem1, "buttonItem1");
             // 
             // contextMenuStrip1
@@ -1375,6 +1376,7 @@ namespace wifiSetup
             this.portNameCom.ForeColor = System.Drawing.Color.Black;
             this.portNameCom.FormattingEnabled = true;
             this.portNameCom.Name = "portNameCom";
+            this.portNameCom.Click += new System.EventHandler(this.portNameCom_Click);
             this.portNameCom.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
             // 
             // serialPortTab
@@ -1471,6 +1473,7 @@ namespace wifiSetup
             this.searchList.UseCompatibleStateImageBehavior = false;
             this.searchList.View = System.Windows.Forms.View.Details;
             this.searchList.SelectedIndexChanged += new System.EventHandler(this.searchList_SelectedIndexChanged);
+            this.searchList.ColumnClick += new System.Windows.Forms.ColumnClickEventHandler(this.searchList_ColumnClick);
             // 
             // IP
             // 

@@ -121,7 +121,7 @@ namespace wifiSetup
             {
                 // An address or port text that cannot be parsed leaves the endpoint at Any:0, and
                 // the send then fails quietly.
-                ipep = new IPEndPoint(IPAddress.Parse(ip), int.Parse(form1.portText.Text));
+                ipep = new IPEndPoint(IPAddress.Parse(ip == "255.255.255.255" ? System.Configuration.ConfigurationManager.AppSettings["searchAddress"] : ip), int.Parse(form1.portText.Text));
             }
             catch (Exception)
             {

@@ -97,9 +97,8 @@ namespace wifiSetup
             if (of.ShowDialog() == DialogResult.OK)
             {
                 filePathText.Text = of.FileName;
-                // Splits the path at its last backslash, so the file must come from a local
-                // Windows path.
-                fileRootPath = of.FileName.Substring(0, of.FileName.LastIndexOf('\\'));
+                // The folder that holds the file, whichever separator the path uses.
+                fileRootPath = System.IO.Path.GetDirectoryName(of.FileName);
                 this.fileName = of.SafeFileName;
             }
         }

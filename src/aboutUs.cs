@@ -1,0 +1,9 @@
+namespace wifiSetup
+{
+    /// <summary>
+    /// About window of the "about" menu item.
+    /// </summary>
+    public class aboutUs : DevComponents.DotNetBar.Metro.MetroForm
+    {
+    }
+}
