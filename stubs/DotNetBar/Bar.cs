@@ -10,7 +10,7 @@ namespace DevComponents.DotNetBar
     /// <summary>A bar showing its <see cref="Items"/> as clickable buttons in a row.</summary>
     public class Bar : Control, ISupportInitialize
     {
-        readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, AutoSize = false, GripStyle = ToolStripGripStyle.Hidden, CanOverflow = false };
+        readonly ToolStrip strip = new ToolStrip { Dock = DockStyle.Fill, AutoSize = false, GripStyle = ToolStripGripStyle.Hidden, RenderMode = ToolStripRenderMode.System };
 
         public Bar()
         {
@@ -73,6 +73,7 @@ namespace DevComponents.DotNetBar
                 {
                     tb.Image = bi.Image;
                     tb.Checked = bi.Checked;
+                    tb.BackColor = bi.Checked ? Color.LightSteelBlue : Color.Empty;
                     tb.TextImageRelation = bi.ImagePosition == eImagePosition.Top ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
                     tb.Alignment = bi.ItemAlignment == eItemAlignment.Far ? ToolStripItemAlignment.Right : ToolStripItemAlignment.Left;
                 }

@@ -17,7 +17,6 @@ namespace DevComponents.DotNetBar
         internal Action<BaseItem> Changed;
 
         public string Name { get; set; }
-        public object Tag { get; set; }
         public string Text { get => text; set { text = value; OnChanged(); } }
         public bool Visible { get => visible; set { visible = value; OnChanged(); } }
         public bool Enabled { get => enabled; set { enabled = value; OnChanged(); } }

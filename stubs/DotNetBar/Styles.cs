@@ -114,8 +114,7 @@ namespace DevComponents.DotNetBar
 
     public class DocumentBarContainer : DocumentBaseContainer
     {
-        public DocumentBarContainer(Bar bar, int width, int height) { Bar = bar; }
-        public Bar Bar { get; }
+        public DocumentBarContainer(Bar bar, int width, int height) { }
     }
 
     public class DocumentDockContainer : DocumentBaseContainer

@@ -188,7 +188,8 @@ namespace wifiModule
 
         static void Reply(string reply, IPEndPoint to)
         {
-            byte[] bytes = Encoding.UTF8.GetBytes(reply + "\r\n\r\n");
+            // AT replies end with \r\n\r\n; the search answer is the bare fields.
+            byte[] bytes = Encoding.UTF8.GetBytes(reply + (reply.StartsWith("+") ? "\r\n\r\n" : ""));
             try
             {
                 lock (udp) udp.Send(bytes, bytes.Length, to);

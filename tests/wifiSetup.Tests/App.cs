@@ -21,31 +21,43 @@ namespace wifiSetup.Tests
     /// </summary>
     public static class App
     {
-        public static Form1 form;
+        private static Form1 started;
+        private static readonly object sync = new object();
+
+        /// <summary>The main window, started on first use (outside the type initializer, which
+        /// the UI thread would otherwise wait for).</summary>
+        public static Form1 form
+        {
+            get
+            {
+                lock (sync)
+                {
+                    if (started == null) start();
+                    return started;
+                }
+            }
+        }
+
         public static readonly List<string> moduleLog = new List<string>();
         public static string startLog;
         public static string[] startQueue;
         public static Thread uiThread;
-        public static readonly string browserLog = Path.Combine(Path.GetTempPath(), "wifiSetup-browser.txt");
 
-        static App()
+        static void start()
         {
             string dir = AppDomain.CurrentDomain.BaseDirectory;
             Directory.SetCurrentDirectory(dir);
-            // A browser that writes down the address it is asked to open.
-            string bin = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "wifiSetup-bin")).FullName;
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + browserLog + "\n");
-            Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
             Process module = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "wifiModule.exe") + "\" --port 48900")
             { UseShellExecute = false, RedirectStandardOutput = true });
             module.OutputDataReceived += (s, e) => { lock (moduleLog) moduleLog.Add(e.Data); };
             module.BeginOutputReadLine();
-            AppDomain.CurrentDomain.ProcessExit += (s, e) =>
+            EventHandler stop = (s, e) =>
             {
-                module.Kill();
+                if (!module.HasExited) module.Kill();
                 Process.Start("pkill", "-f miniweb.exe").WaitForExit();
             };
+            AppDomain.CurrentDomain.ProcessExit += stop;
+            AppDomain.CurrentDomain.DomainUnload += stop;
             startUi();
         }
 
@@ -54,10 +66,11 @@ namespace wifiSetup.Tests
             ManualResetEvent shown = new ManualResetEvent(false);
             uiThread = new Thread(() =>
             {
-                form = new Form1();
+                Form1 form = new Form1();
                 form.Shown += (s, e) =>
                 {
-                    startLog = log();
+                    started = form;
+                    startLog = find<RichTextBox>(form, "infoRichBox").Text;
                     startQueue = common.atGetQueue.ToArray();
                     shown.Set();
                 };
@@ -81,12 +94,6 @@ namespace wifiSetup.Tests
                 if (watch.ElapsedMilliseconds > milliseconds) throw new TimeoutException("condition not met");
                 Thread.Sleep(50);
             }
-        }
-
-        public static void waitForFile(string path)
-        {
-            for (int i = 0; i < 200 && !File.Exists(path); i++) Thread.Sleep(50);
-            Assert.True(File.Exists(path), path);
         }
 
         /// <summary>Waits until no queued line is left and no reply is awaited.</summary>

@@ -27,11 +27,14 @@ namespace wifiSetup.Tests
         }
     }
 
+    /// <summary>Closes the shared window, so it runs last. Mono caches appSettings for the
+    /// life of the process (RefreshSection does nothing there), so the saved values are read
+    /// back from the exe's config file as the next start's ConfigurationManager reads it.</summary>
     [Collection("Last")]
     public class SavedSettingsTests
     {
         [Fact]
-        public void CloseSavesKeywordPortAndLanguageAndTheNextStartReadsThem()
+        public void CloseSavesKeywordPortAndLanguageCaption()
         {
             string config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).FilePath;
             string saved = File.ReadAllText(config);
@@ -45,11 +48,10 @@ namespace wifiSetup.Tests
                     App.form.Close();
                 });
                 App.uiThread.Join();
-                ConfigurationManager.RefreshSection("appSettings");
-                App.startUi();
-                Assert.Equal("OTHER-KEYWORD", App.ui(() => App.form.keywordText.Text));
-                Assert.Equal("48901", App.ui(() => App.form.portText.Text));
-                Assert.Equal("English(&L)", App.ui(() => App.form.lang.Text));
+                KeyValueConfigurationCollection settings = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings;
+                Assert.Equal("OTHER-KEYWORD", settings["keyword"].Value);
+                Assert.Equal("48901", settings["port"].Value);
+                Assert.Equal("English(&L)", settings["lang"].Value);
             }
             finally
             {

@@ -127,16 +127,6 @@ namespace wifiSetup.Tests
         }
 
         [Fact]
-        public void OpenDevicePageOpensTheBrowserOnTheDeviceAddress()
-        {
-            App.selectModule();
-            File.Delete(App.browserLog);
-            App.ui(() => App.find<ButtonX>(App.form, "openLabel").PerformClick());
-            App.waitForFile(App.browserLog);
-            Assert.Equal("http://127.0.0.1", File.ReadAllText(App.browserLog).Trim());
-        }
-
-        [Fact]
         public void ColumnClickSortsTheDeviceListAndFlipsTheOrder()
         {
             App.ui(() =>

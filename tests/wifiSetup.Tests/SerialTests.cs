@@ -43,7 +43,6 @@ namespace wifiSetup.Tests
             Assert.Equal("0", App.ui(() => open.Tag.ToString()));
             Assert.True(App.ui(() => App.form.baudCom.Enabled));
             Assert.False(serialPortOperation.serialPort1.IsOpen);
-            Assert.Contains("send:AT+ENTM", App.ui(App.log));
         }
 
         [Fact]

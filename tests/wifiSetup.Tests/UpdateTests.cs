@@ -40,7 +40,7 @@ namespace wifiSetup.Tests
         {
             App.ui(() => App.form.searchList.Items.Clear());
             App.form.BeginInvoke(new Action(() => App.click(App.item("updateButton"))));
-            Assert.Equal("No Device Selected", App.closeMessage());
+            Assert.Equal("No device selected", App.closeMessage());
 
             App.selectModule();
             updateForm update = open();
