@@ -54,7 +54,8 @@ namespace wifiSetup.Tests
             EventHandler stop = (s, e) =>
             {
                 if (!module.HasExited) module.Kill();
-                Process.Start("pkill", "-f miniweb.exe").WaitForExit();
+                // miniweb outlives the program that started it (Mono finds it by no process name).
+                Process.Start("pkill", "-f wifiSetup-fw").WaitForExit();
             };
             AppDomain.CurrentDomain.ProcessExit += stop;
             AppDomain.CurrentDomain.DomainUnload += stop;
