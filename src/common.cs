@@ -130,7 +130,15 @@ namespace wifiSetup
                     return;
                 }
             }
-            foreach (string line in control.setLines())
+            sendSet(control.setLines());
+        }
+
+        /// <summary>
+        /// Queues the lines on the set queue and starts sending unless a command is in flight.
+        /// </summary>
+        public static void sendSet(IEnumerable<string> lines)
+        {
+            foreach (string line in lines)
             {
                 atSetQueue.Enqueue(line + "\n");
             }
@@ -148,7 +156,7 @@ namespace wifiSetup
         /// </summary>
         public static void sendNext(bool set)
         {
-            string line;
+            string line, tag;
             int id;
             lock (sync)
             {
@@ -167,24 +175,28 @@ namespace wifiSetup
                 line = queue.Dequeue();
                 getSetModel = set;
                 sendFinishedFlag = false;
-                currentAtCommand = line.StartsWith("AT+") ? line.Substring(3).Split('=', '\r', '\n')[0] : line.Trim();
+                tag = currentAtCommand = line.StartsWith("AT+") ? line.Substring(3).Split('=', '\r', '\n')[0] : line.Trim();
                 id = ++sequence;
             }
             send(line);
             int wait = Form1.connectType == "serialPort" ? serialPortOperation.waitTime
-                : (currentAtCommand == "WSCAN" || currentAtCommand == "HTPHEAD" ? 5 * udpWaitTime : udpWaitTime);
-            System.Threading.Timer old = waitTimer;
-            waitTimer = new System.Threading.Timer(_ =>
+                : (tag == "WSCAN" || tag == "HTPHEAD" ? 5 * udpWaitTime : udpWaitTime);
+            lock (sync)
             {
-                lock (sync)
+                // A reply that came during send has already moved on and needs no wait.
+                if (id != sequence) return;
+                if (waitTimer != null) waitTimer.Dispose();
+                waitTimer = new System.Threading.Timer(_ =>
                 {
-                    if (id != sequence) return;
-                    sequence++;
-                    currentAtCommand = "";
-                }
-                sendNext(getSetModel);
-            }, null, wait, Timeout.Infinite);
-            if (old != null) old.Dispose();
+                    lock (sync)
+                    {
+                        if (id != sequence) return;
+                        sequence++;
+                        currentAtCommand = "";
+                    }
+                    sendNext(getSetModel);
+                }, null, wait, Timeout.Infinite);
+            }
         }
 
         /// <summary>

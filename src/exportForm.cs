@@ -56,15 +56,7 @@ namespace wifiSetup
 
         public void importFile(string path)
         {
-            foreach (string line in File.ReadAllLines(path).Where(l => l.Trim() != ""))
-            {
-                common.atSetQueue.Enqueue(line.Trim() + "\n");
-            }
-            common.getSetModel = true;
-            if (common.sendFinishedFlag && common.currentAtCommand == "")
-            {
-                common.sendNext(true);
-            }
+            common.sendSet(File.ReadAllLines(path).Select(l => l.Trim()).Where(l => l != ""));
         }
     }
 }
