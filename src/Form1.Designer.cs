@@ -1608,6 +1608,10 @@ namespace wifiSetup
                 {
                     infoRichBox.SelectionColor = System.Drawing.Color.Red;
                 }
+                else
+                {
+                    infoRichBox.SelectionColor = infoRichBox.ForeColor;
+                }
                 infoRichBox.AppendText(data);
             }));
         }

@@ -439,13 +439,19 @@ namespace wifiSetup
             {
 
             }
+            bool widen = exportForm == null;
             exportForm = new exportForm();
             exportForm.StartPosition = FormStartPosition.Manual;
             
-            // Moving 100 px left while growing 200 px wider keeps the form's centre in place. Each
-            // click repeats this.
-            Location = new Point(this.Location.X - 100, this.Location.Y);
-            this.Size = new System.Drawing.Size(this.Size.Width + 200, this.Size.Height );
+            // Moving 100 px left while growing 200 px wider keeps the form's centre in place. Only
+            // the first opening does this, as the window stays that wide; the export form is
+            // pinned inside its right edge each time.
+            if (widen)
+            {
+                Location = new Point(this.Location.X - 100, this.Location.Y);
+                this.Size = new System.Drawing.Size(this.Size.Width + 200, this.Size.Height );
+            }
+            Form_Change(this, e);
             exportForm.Show();
             common.addTab(rm.GetString("Quick Configure"), rm.GetString("quickSetTab"), new wifiSetup.tabControls.quickSet(), quickConfigure);
         }
@@ -565,7 +571,7 @@ namespace wifiSetup
 
         private void buttonX1_Click_1(object sender, EventArgs e)
         {
-            if (clientIp != "")
+            if (clientIp != "" && clientIp != "255.255.255.255")
             {
                 Process.Start("http://" + clientIp);
             }

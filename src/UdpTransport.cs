@@ -29,8 +29,8 @@ namespace wifiSetup
 
         private static bool isInUdpReceiveThread = false;
         /// <summary>
-        /// Indexed by position in the host's address list, not by IPv4 count. An address list
-        /// longer than 10 overflows, and that too is swallowed.
+        /// One slot per IPv4 address of the host, in address-list order. More than 10 IPv4
+        /// addresses overflow, and that is swallowed.
         /// </summary>
         private static UdpClient[] udpClientSend = new UdpClient[10];
         private static Form1 form1;
@@ -46,9 +46,10 @@ namespace wifiSetup
         /// </summary>
         public static void getNetwork()
         {
-            // Called again before each broadcast. A socket that is already bound to the same
-            // address and port 0 gets a new ephemeral port, so the receive threads pile up.
+            // Called again before each broadcast. The socket that an earlier call left in a slot
+            // is closed, which ends its receive thread, and the new one takes its place.
             IPAddress[] addr = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName()).AddressList;
+            int n = 0;
             for (int i = 0; i < addr.Length; i++)
             {
                 if (addr[i].AddressFamily.ToString() == "InterNetwork")
@@ -56,8 +57,10 @@ namespace wifiSetup
                     try
                     {
                         IPEndPoint ipep = new IPEndPoint(addr[i], 0);
-                        udpClientSend[i] = new UdpClient(ipep);
-                        UdpClient temp = udpClientSend[i];
+                        UdpClient old = udpClientSend[n];
+                        udpClientSend[n] = new UdpClient(ipep);
+                        UdpClient temp = udpClientSend[n++];
+                        if (old != null) { if (localUdpClient == old) localUdpClient = temp; old.Close(); }
                         new Thread(() => udpReceive(temp)) { IsBackground = true }.Start();
                     }
                     catch (Exception err)
@@ -87,6 +90,7 @@ namespace wifiSetup
             int timeout = 1000;
 
             PingReply reply = pingSender.Send(ip, timeout, buffer, options);
+            pingSender.Dispose();
             if (reply.Status == IPStatus.Success)
             {
                 return true;
@@ -119,13 +123,13 @@ namespace wifiSetup
             IPEndPoint ipep = new IPEndPoint(IPAddress.Any, 0);//广播端点
             try
             {
-                // An address or port text that cannot be parsed leaves the endpoint at Any:0, and
-                // the send then fails quietly.
+                // An address or port text that cannot be parsed is logged, and nothing is sent.
                 ipep = new IPEndPoint(IPAddress.Parse(ip == "255.255.255.255" ? System.Configuration.ConfigurationManager.AppSettings["searchAddress"] : ip), int.Parse(form1.portText.Text));
             }
-            catch (Exception)
+            catch (Exception err)
             {
-
+                form1.infoWrite(err.Message + "\n");
+                return;
             }
             
             if (!isInUdpReceiveThread)
@@ -178,7 +182,20 @@ namespace wifiSetup
                 // The culture is the opposite of the menu text: the menu offers the other
                 // language, so "English" in the menu means the current UI is Chinese.
                 Thread.CurrentThread.CurrentUICulture = new CultureInfo(common.form1.lang.Text == "English(&L)" ? "zh-CHS" : "en");
-                receiveBytes = udpClient.Receive(ref remoteEP);
+                try
+                {
+                    receiveBytes = udpClient.Receive(ref remoteEP);
+                }
+                catch (SocketException)
+                {
+                    // An ICMP "port unreachable" for an earlier send; the socket goes on receiving.
+                    continue;
+                }
+                catch (ObjectDisposedException)
+                {
+                    // getNetwork closed this socket.
+                    return;
+                }
                 receiveString = Encoding.UTF8.GetString(receiveBytes);
                 // Records which interface the module answered on. The update command uses this
                 // local address as the HTTP server address.
@@ -238,16 +255,17 @@ namespace wifiSetup
                         // Only the sender's address is kept. The first field of the
                         // comma-separated reply is skipped at j = 1, and the remaining fields
                         // become sub-items.
-                        receivedIpList[receivedCount++] = remoteEP.Address.ToString();
+                        string ip = remoteEP.Address.ToString();
+                        receivedIpList[Interlocked.Increment(ref receivedCount) - 1] = ip;
                         form1.Invoke(new EventHandler((_, __) =>
                         {
                             // The same module can answer on several interfaces or searches, so
                             // rows are de-duplicated by IP.
-                            if (IsExistsItem(receivedIpList[receivedCount - 1]))
+                            if (IsExistsItem(ip))
                             {
                                 return;
                             }
-                            ListViewItem item1 = form1.searchList.Items.Add(receivedIpList[receivedCount - 1]);
+                            ListViewItem item1 = form1.searchList.Items.Add(ip);
                             for (int j = 1; j < deviceInfo.Length; j++)
                             {
                                 item1.SubItems.Add(deviceInfo[j]);
