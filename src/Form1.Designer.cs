@@ -533,7 +533,7 @@ namespace wifiSetup
             this.quickConfigure.Name = "quickConfigure";
             this.quickConfigure.SubItemsExpandWidth = 14;
             resources.ApplyResources(this.quickConfigure, "quickConfigure");
-            this.quickConfigure.Click += new System.EventHandler(this.buttonItem4_Click);
+            this.quickConfigure.Click += new System.EventHandler(this.quickConfigure_Click);
             // 
             // modeSelection
             // 
@@ -543,7 +543,7 @@ namespace wifiSetup
             this.modeSelection.Name = "modeSelection";
             this.modeSelection.SubItemsExpandWidth = 14;
             resources.ApplyResources(this.modeSelection, "modeSelection");
-            this.modeSelection.Click += new System.EventHandler(this.buttonItem2_Click);
+            this.modeSelection.Click += new System.EventHandler(this.modeSelection_Click);
             // 
             // apSetting
             // 
@@ -553,7 +553,7 @@ namespace wifiSetup
             this.apSetting.Name = "apSetting";
             this.apSetting.SubItemsExpandWidth = 14;
             resources.ApplyResources(this.apSetting, "apSetting");
-            this.apSetting.Click += new System.EventHandler(this.buttonItem5_Click);
+            this.apSetting.Click += new System.EventHandler(this.apSetting_Click);
             // 
             // staSetting
             // 
@@ -563,7 +563,7 @@ namespace wifiSetup
             this.staSetting.Name = "staSetting";
             this.staSetting.SubItemsExpandWidth = 14;
             resources.ApplyResources(this.staSetting, "staSetting");
-            this.staSetting.Click += new System.EventHandler(this.buttonItem6_Click);
+            this.staSetting.Click += new System.EventHandler(this.staSetting_Click);
             // 
             // applicationSetting
             // 
@@ -573,7 +573,7 @@ namespace wifiSetup
             this.applicationSetting.Name = "applicationSetting";
             this.applicationSetting.SubItemsExpandWidth = 14;
             resources.ApplyResources(this.applicationSetting, "applicationSetting");
-            this.applicationSetting.Click += new System.EventHandler(this.buttonItem7_Click);
+            this.applicationSetting.Click += new System.EventHandler(this.applicationSetting_Click);
             // 
             // httpdMode
             // 
@@ -583,7 +583,7 @@ namespace wifiSetup
             this.httpdMode.Name = "httpdMode";
             this.httpdMode.SubItemsExpandWidth = 14;
             resources.ApplyResources(this.httpdMode, "httpdMode");
-            this.httpdMode.Click += new System.EventHandler(this.buttonItem8_Click);
+            this.httpdMode.Click += new System.EventHandler(this.httpdMode_Click);
             // 
             // interfaceButton
             // 
@@ -898,7 +898,7 @@ namespace wifiSetup
             this.openLabel.FocusCuesEnabled = false;
             this.openLabel.Name = "openLabel";
             this.openLabel.Style = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.openLabel.Click += new System.EventHandler(this.buttonX1_Click_1);
+            this.openLabel.Click += new System.EventHandler(this.openLabel_Click);
             // 
             // buttonX13
             // 

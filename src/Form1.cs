@@ -186,7 +186,7 @@ namespace wifiSetup
 
         #region buttonItem
 
-        private void buttonItem4_Click(object sender, EventArgs e)
+        private void quickConfigure_Click(object sender, EventArgs e)
         {
             common.addTab(rm.GetString("Quick Configure"), rm.GetString("Quick Configure"), new wifiSetup.tabControls.quickSet(), (ButtonItem)sender);
         }
@@ -339,7 +339,7 @@ namespace wifiSetup
 
 
 
-        private void buttonItem2_Click(object sender, EventArgs e)
+        private void modeSelection_Click(object sender, EventArgs e)
         {
             common.addTab(rm.GetString("Mode Selection"), rm.GetString("Mode Selection"), new wifiSetup.tabControls.modelChoose(), (ButtonItem)sender);
         }
@@ -379,24 +379,24 @@ namespace wifiSetup
         #region 界面
 
 
-        private void buttonItem5_Click(object sender, EventArgs e)
+        private void apSetting_Click(object sender, EventArgs e)
         {
             common.addTab(rm.GetString("AP Interface Setting"), rm.GetString("AP Interface Setting"), new wifiSetup.tabControls.apSet(), (ButtonItem)sender);
         }
 
         #endregion
         #endregion
-        private void buttonItem6_Click(object sender, EventArgs e)
+        private void staSetting_Click(object sender, EventArgs e)
         {
             common.addTab(rm.GetString("STA Interface Setting"), rm.GetString("STA Interface Setting"), new wifiSetup.tabControls.staSet(), (ButtonItem)sender);
         }
 
-        private void buttonItem7_Click(object sender, EventArgs e)
+        private void applicationSetting_Click(object sender, EventArgs e)
         {
             common.addTab(rm.GetString("Application Setting"), rm.GetString("Application Setting"), new wifiSetup.tabControls.wifiUart(), (ButtonItem)sender);
         }
 
-        private void buttonItem8_Click(object sender, EventArgs e)
+        private void httpdMode_Click(object sender, EventArgs e)
         {
             common.addTab(rm.GetString("HTTPD Client Mode"), rm.GetString("HTTPD Client Mode"), new wifiSetup.tabControls.httpdClient(), (ButtonItem)sender);
         }
@@ -569,7 +569,7 @@ namespace wifiSetup
             #endregion
         }
 
-        private void buttonX1_Click_1(object sender, EventArgs e)
+        private void openLabel_Click(object sender, EventArgs e)
         {
             if (clientIp != "" && clientIp != "255.255.255.255")
             {

@@ -205,7 +205,7 @@ namespace wifiSetup.tabControls
 			this.confirmSetButton.Text = resourceManager.GetString("confirmSet");
 		}
 
-		private void textBox1_Validating(object sender, CancelEventArgs e)
+		private void passwordText_Validating(object sender, CancelEventArgs e)
 		{
 			string text = this.passwordText.Text;
 			// The key is checked against the cipher selected when focus leaves the key box.
@@ -535,7 +535,7 @@ namespace wifiSetup.tabControls
 			this.passwordText.PreventEnterBeep = true;
 			this.passwordText.Size = new System.Drawing.Size(186, 21);
 			this.passwordText.TabIndex = 16;
-			this.passwordText.Validating += new CancelEventHandler(this.textBox1_Validating);
+			this.passwordText.Validating += new CancelEventHandler(this.passwordText_Validating);
 			this.passwordLabel.AutoSize = true;
 			this.passwordLabel.Location = new System.Drawing.Point(117, 63);
 			this.passwordLabel.Margin = new System.Windows.Forms.Padding(3, 7, 3, 0);
