@@ -25,7 +25,7 @@ namespace wifiSetup
         /// <summary>
         /// Win32 class-style bit that gives the window a drop shadow.
         /// </summary>
-        private const int CS_DropSHADOW = 0x20000;
+        private const int CS_DROPSHADOW = 0x20000;
 
         /// <summary>
         /// Win32 index of the class style for GetClassLong and SetClassLong.
@@ -178,7 +178,7 @@ namespace wifiSetup
             // This ORs the drop-shadow bit into the existing window class style, so the other
             // style bits are kept. Reading Handle creates the window handle before
             // InitializeComponent runs.
-            SetClassLong(this.Handle, GCL_STYLE, GetClassLong(this.Handle, GCL_STYLE) | CS_DropSHADOW);
+            SetClassLong(this.Handle, GCL_STYLE, GetClassLong(this.Handle, GCL_STYLE) | CS_DROPSHADOW);
             InitializeComponent();
             CheckForIllegalCrossThreadCalls = false;
         }
@@ -421,7 +421,7 @@ namespace wifiSetup
             }
             else
             {
-                common.send("+++" + "");
+                common.send("+++");
                 Thread.Sleep(200);
                 common.send("a");
             }

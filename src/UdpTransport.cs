@@ -52,7 +52,7 @@ namespace wifiSetup
             int n = 0;
             for (int i = 0; i < addr.Length; i++)
             {
-                if (addr[i].AddressFamily.ToString() == "InterNetwork")
+                if (addr[i].AddressFamily == AddressFamily.InterNetwork)
                 {
                     try
                     {
@@ -118,8 +118,7 @@ namespace wifiSetup
             else
                 receiveModel = true;
 
-            byte[] sendBytes = null;
-            sendBytes = Encoding.UTF8.GetBytes(data);
+            byte[] sendBytes = Encoding.UTF8.GetBytes(data);
             IPEndPoint ipep = new IPEndPoint(IPAddress.Any, 0);//广播端点
             try
             {
@@ -206,7 +205,7 @@ namespace wifiSetup
                     // while an update is in progress.
                     if (!common.form1.updateform.updateButton.Enabled)
                     {
-                        if ((receiveString.Contains("ok") || receiveString.Contains("OK")))
+                        if (receiveString.Contains("ok") || receiveString.Contains("OK"))
                         {
                             common.form1.updateform.Invoke(new Action(() =>
                             {
@@ -217,7 +216,7 @@ namespace wifiSetup
                             }));
                             MessageBox.Show(updateForm.rm.GetString("updateSuccess1"));
                         }
-                        if ((receiveString.Contains("err") || receiveString.Contains("ERR")))
+                        if (receiveString.Contains("err") || receiveString.Contains("ERR"))
                         {
                             common.form1.updateform.Invoke(new Action(() =>
                             {
@@ -279,9 +278,9 @@ namespace wifiSetup
 
         private static bool IsExistsItem(string text)
         {
-            foreach (var item in form1.searchList.Items)
+            foreach (ListViewItem item in form1.searchList.Items)
             {
-                if (((ListViewItem)item).Text == text)
+                if (item.Text == text)
                 {
                     return true;
                 }

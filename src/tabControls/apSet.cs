@@ -207,10 +207,9 @@ namespace wifiSetup.tabControls
 
 		private void passwordText_Validating(object sender, CancelEventArgs e)
 		{
-			string text = this.passwordText.Text;
 			// The key is checked against the cipher selected when focus leaves the key box.
 			// Changing the cipher afterwards does not re-run this check.
-			common.checkPassword(this.AlgorithmsCombo.Text, text);
+			common.checkPassword(this.AlgorithmsCombo.Text, this.passwordText.Text);
 		}
 
 		private void confirmSetButton_Click(object sender, EventArgs e)
