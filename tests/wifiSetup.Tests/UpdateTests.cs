@@ -61,7 +61,7 @@ namespace wifiSetup.Tests
             choose(update, file);
             update.BeginInvoke(new Action(() => update.updateButton.PerformClick()));
             Assert.Equal("Update succeeded", App.closeMessage());
-            App.waitFor(() => App.moduleLog.ToArray().Any(line => line != null && line.Contains("4321 bytes")));
+            App.waitFor(() => { lock (App.moduleLog) return App.moduleLog.Any(line => line != null && line.Contains("4321 bytes")); });
 
             File.Delete(file);
             update.BeginInvoke(new Action(() => update.updateButton.PerformClick()));
