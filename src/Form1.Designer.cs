@@ -1542,10 +1542,13 @@ namespace wifiSetup
         {
             try
             {
-                if (connectType=="udp"||
-                    clientIp!= "255.255.255.255")
+                // Queued like a page query, so its "+ok" ends this command and no other, and not
+                // sent while the update window is open, where any "+ok" is the update's reply.
+                if ((connectType=="udp"||
+                    clientIp!= "255.255.255.255") && (updateform == null || !updateform.Visible))
                 {
-                    UdpTransport.send(common.form1,clientIp, "AT+W\n");
+                    common.atGetQueue.Enqueue("AT+W\n");
+                    if (common.currentAtCommand == "") common.sendNext(false);
                 }              
             }
             catch

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -71,10 +70,6 @@ namespace wifiSetup.Tests
                 Form1 form = new Form1();
                 form.Shown += (s, e) =>
                 {
-                    // The 20 s AT+W timer's "+ok" can come at any moment and be taken for the
-                    // reply that a test's command awaits, so it is stopped.
-                    IContainer parts = (IContainer)typeof(Form1).GetField("components", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                    foreach (System.Windows.Forms.Timer timer in parts.Components.OfType<System.Windows.Forms.Timer>()) timer.Stop();
                     started = form;
                     startLog = find<RichTextBox>(form, "infoRichBox").Text;
                     startQueue = common.atGetQueue.ToArray();

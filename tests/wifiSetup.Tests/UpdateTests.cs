@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using Xunit;
@@ -17,13 +18,17 @@ namespace wifiSetup.Tests
             return App.form.updateform;
         }
 
-        /// <summary>Picks the file in the open-file dialog that chooseFile shows.</summary>
+        /// <summary>What timer1 does every 20 s.</summary>
+        static void tick() => App.ui(() => typeof(Form1).GetMethod("sendATW", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(App.form, new object[] { null, EventArgs.Empty }));
+
+        /// <summary>Picks the file in the open-file dialog that chooseFile shows, with a timer tick while it is open.</summary>
         static void choose(updateForm update, string path)
         {
             update.BeginInvoke(new Action(() => App.find<Control>(update, "chooseFile").Focus()));
             update.BeginInvoke(new Action(() => ((Button)App.find<Control>(update, "chooseFile")).PerformClick()));
             Form dialog = null;
             App.waitFor(() => (dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != App.form && f != update && f.Visible)) != null);
+            tick();
             dialog.Invoke(new Action(() =>
             {
                 Control name = dialog.Controls.Cast<Control>().OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
@@ -60,8 +65,11 @@ namespace wifiSetup.Tests
             updateForm update = open();
             choose(update, file);
             update.BeginInvoke(new Action(() => update.updateButton.PerformClick()));
+            // A tick in the 2 s before AT+HTTPUPG goes out; success comes only with the module's
+            // reply, which follows the download.
+            tick();
             Assert.Equal("Update succeeded", App.closeMessage());
-            App.waitFor(() => { lock (App.moduleLog) return App.moduleLog.Any(line => line != null && line.Contains("4321 bytes")); });
+            App.waitFor(() => { lock (App.moduleLog) return App.moduleLog.Any(line => line != null && line.Contains("4321 bytes")); }, 1000);
 
             File.Delete(file);
             update.BeginInvoke(new Action(() => update.updateButton.PerformClick()));
