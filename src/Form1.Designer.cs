@@ -1548,7 +1548,7 @@ namespace wifiSetup
                     clientIp!= "255.255.255.255") && (updateform == null || !updateform.Visible))
                 {
                     common.atGetQueue.Enqueue("AT+W\n");
-                    if (common.currentAtCommand == "") common.sendNext(false);
+                    if (common.sendFinishedFlag && common.currentAtCommand == "") common.sendNext(false);
                 }              
             }
             catch
